@@ -1,0 +1,6 @@
+namespace Norrador.Core.Extensions.StringExtensions;
+
+public static class StringExtensions
+{
+    public static bool IsNullOrWhiteSpace(this string? value) => string.IsNullOrWhiteSpace(value);
+}

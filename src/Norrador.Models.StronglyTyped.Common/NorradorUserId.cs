@@ -1,0 +1,6 @@
+namespace Norrador.Models.StronglyTyped.Common;
+
+/// <summary>
+/// Идентификатор пользователя
+/// </summary>
+public readonly record struct NorradorUserId(Guid Value);
