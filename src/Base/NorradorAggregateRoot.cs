@@ -91,9 +91,10 @@ public abstract class NorradorAggregateRoot<TId> : INorradorAggregateRoot<TId>
         try
         {
             // The condition is checked lazily, just before each send, so it can see changes made
-            // by earlier commands. A null condition skips the command.
+            // by earlier commands. A null condition skips the command. The list is copied first, so a
+            // callback may queue another command; the finally clears it with the rest.
             foreach (var (domainCommand, condition, success, failure)
-                     in DomainCommandsWithResults.Where(commandWithResult => commandWithResult.condition?.Invoke()
+                     in DomainCommandsWithResults.ToArray().Where(commandWithResult => commandWithResult.condition?.Invoke()
                                                                              is true))
                 if (await mediator.Send(domainCommand, token).ConfigureAwait(false))
                     success?.Invoke();

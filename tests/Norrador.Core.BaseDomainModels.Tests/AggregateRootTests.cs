@@ -155,7 +155,12 @@ public class AggregateRootTests
     {
         var calls = new List<string>();
         _root.AddDomainCommand(new Ask(false), () => calls.Contains("first"), () => calls.Add("second"), () => calls.Add("second failed"));
-        _root.PrependDomainCommand(new Ask(true), () => true, () => calls.Add("first"), () => calls.Add("first failed"));
+        // A success callback that queues another command must not break the run of the others.
+        _root.PrependDomainCommand(new Ask(true), () => true, () =>
+        {
+            calls.Add("first");
+            _root.AddDomainCommand(new Ask(true), () => true, () => calls.Add("queued"), () => { });
+        }, () => calls.Add("first failed"));
         _root.InsertDomainCommand(new Ask(true), 1, () => calls.Contains("second failed"), () => calls.Add("third"), () => { });
 
         await _root.ExecuteDomainCommandsWithResultsAsync(_mediator, CancellationToken.None);
